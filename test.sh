@@ -10,3 +10,4 @@ check()
 }
 check SFX "SFX 0, BackgroundSound 1"
 check BackgroundSound "SFX 0, BackgroundSound 0"
+rm -r "$PWD"
